@@ -1,0 +1,21 @@
+namespace FireFly
+{
+    using System.Collections.Generic;
+    using System.ComponentModel; //per PropertyChanged
+
+    /// <summary>
+    /// Property change notifications let bindings refresh when any listed member changes.
+    /// </summary>
+    public interface IViewModel : INotifyPropertyChanged
+    {
+        string DisplayName { get; }
+
+	    bool IsReadOnly	   { get; }
+
+        IRelayCommand SelectCommand    { get; }
+        /// <summary>
+        /// Non-generic command list, usable for building context-menu entries.
+        /// </summary>
+        IEnumerable<IRelayCommand> Commands { get; }
+    }
+}
