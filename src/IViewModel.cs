@@ -14,7 +14,7 @@ namespace FireFly
 
         IRelayCommand SelectCommand    { get; }
         /// <summary>
-        /// Non-generic command list, usable for building context-menu entries.
+        /// Command list, usable for building context-menu entries.
         /// </summary>
         IEnumerable<IRelayCommand> Commands { get; }
     }
